@@ -1,0 +1,82 @@
+using System;
+using System.Windows.Forms;
+
+namespace ValreRen.Controls.SearchControls
+{
+    public partial class CheckCodeForm : Form
+    {
+        public CheckCodeForm()
+        {
+            InitializeComponent();
+        }
+
+        private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.WebBrowser webBrowser;
+        private System.Windows.Forms.Label tipLabel;
+
+        private System.Windows.Forms.Label statusLabel;
+
+        /// <summary>
+        /// The browser blocks navigation after its first page, and its 400x300 size exceeds the
+        /// 378x224 client area.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.tipLabel = new System.Windows.Forms.Label();
+            this.webBrowser = new System.Windows.Forms.WebBrowser();
+            this.statusLabel = new System.Windows.Forms.Label();
+            this.SuspendLayout();
+            // 
+            // label1
+            // 
+            this.tipLabel.AutoSize = true;
+            this.tipLabel.BackColor = System.Drawing.Color.White;
+            this.tipLabel.ForeColor = System.Drawing.Color.Red;
+            this.tipLabel.Location = new System.Drawing.Point(11, 16);
+            this.tipLabel.Name = "label1";
+            this.tipLabel.Size = new System.Drawing.Size(329, 12);
+            this.tipLabel.TabIndex = 1;
+            this.tipLabel.Text = "请在弹出页面完成验证；完成之后请手动关闭当前窗口。";
+            // 
+            // webBrowser1
+            // 
+            this.webBrowser.AllowNavigation = false;
+            this.webBrowser.AllowWebBrowserDrop = false;
+            this.webBrowser.IsWebBrowserContextMenuEnabled = false;
+            this.webBrowser.Location = new System.Drawing.Point(6, -2);
+            this.webBrowser.MinimumSize = new System.Drawing.Size(20, 20);
+            this.webBrowser.Name = "webBrowser1";
+            this.webBrowser.ScriptErrorsSuppressed = true;
+            this.webBrowser.ScrollBarsEnabled = false;
+            this.webBrowser.Size = new System.Drawing.Size(400, 300);
+            this.webBrowser.TabIndex = 2;
+            this.webBrowser.DocumentCompleted += new System.Windows.Forms.WebBrowserDocumentCompletedEventHandler(this.webBrowser_DocumentCompleted);
+            // 
+            // label2
+            // 
+            this.statusLabel.AutoSize = true;
+            this.statusLabel.BackColor = System.Drawing.Color.White;
+            this.statusLabel.Location = new System.Drawing.Point(11, 281);
+            this.statusLabel.Name = "label2";
+            this.statusLabel.Size = new System.Drawing.Size(0, 12);
+            this.statusLabel.TabIndex = 13;
+            // 
+            // CheckCodeForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(378, 224);
+            this.Controls.Add(this.statusLabel);
+            this.Controls.Add(this.webBrowser);
+            this.Controls.Add(this.tipLabel);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.Name = "CheckCodeForm";
+            this.Text = "验证码验证";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.CheckCodeForm_FormClosing);
+            this.Load += new System.EventHandler(this.CheckCodeForm_Load);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+    }
+}
