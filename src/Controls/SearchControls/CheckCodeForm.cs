@@ -10,6 +10,30 @@ namespace ValreRen.Controls.SearchControls
             InitializeComponent();
         }
 
+        /// <summary>
+        /// 验证页面的地址，由调用方在显示对话框之前设置
+        /// </summary>
+        public string CheckCodeUrl { get; set; }
+
+        private void CheckCodeForm_Load(object sender, EventArgs e)
+        {
+            this.statusLabel.Text = "正在打开验证页面……";
+            this.webBrowser.Navigate(this.CheckCodeUrl);
+        }
+
+        private void webBrowser_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
+        {
+            this.statusLabel.Text = "验证页面已打开，请完成验证";
+        }
+
+        /// <summary>
+        /// 用户完成验证后手动关闭窗口，ShowDialog 因此返回 OK
+        /// </summary>
+        private void CheckCodeForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            this.DialogResult = DialogResult.OK;
+        }
+
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.WebBrowser webBrowser;
         private System.Windows.Forms.Label tipLabel;
@@ -18,7 +42,7 @@ namespace ValreRen.Controls.SearchControls
 
         /// <summary>
         /// The browser blocks navigation after its first page, and its 400x300 size exceeds the
-        /// 378x224 client area.
+        /// 378x296 client area.
         /// </summary>
         private void InitializeComponent()
         {
@@ -65,10 +89,10 @@ namespace ValreRen.Controls.SearchControls
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(378, 224);
+            this.ClientSize = new System.Drawing.Size(378, 296);
             this.Controls.Add(this.statusLabel);
-            this.Controls.Add(this.webBrowser);
             this.Controls.Add(this.tipLabel);
+            this.Controls.Add(this.webBrowser);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Name = "CheckCodeForm";
             this.Text = "验证码验证";

@@ -1,9 +1,6 @@
 namespace ValreRen.Models.SearchModels
 {
-    /// <summary>
-    /// Unlike the other models here, this class has no Serializable attribute, even though
-    /// CompanyInfo holds instances of it.
-    /// </summary>
+    [System.Serializable]
     public class SearchedCompanyIdInfo
     {
         // Fields
