@@ -37,13 +37,17 @@ namespace SearchLibrary.Tests
             {
                 form.CheckCodeUrl = "http://localhost/check";
                 string statusText = null;
+                bool statusShown = false;
                 form.Shown += (sender, e) =>
                 {
-                    statusText = form.Controls.Find("label2", false)[0].Text;
+                    Control statusLabel = form.Controls.Find("label2", false)[0];
+                    statusText = statusLabel.Text;
+                    statusShown = form.ClientRectangle.Contains(statusLabel.Bounds);
                     form.Close();
                 };
                 DialogResult result = form.ShowDialog();
                 Assert.Equal("正在打开验证页面……", statusText);
+                Assert.True(statusShown);
                 Assert.Equal(DialogResult.OK, result);
             }
         }
