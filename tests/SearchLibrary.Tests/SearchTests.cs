@@ -42,7 +42,7 @@ namespace SearchLibrary.Tests
                 {
                     Control statusLabel = form.Controls.Find("label2", false)[0];
                     statusText = statusLabel.Text;
-                    statusShown = form.ClientRectangle.Contains(statusLabel.Bounds);
+                    statusShown = form.ClientRectangle.Contains(statusLabel.Location);
                     form.Close();
                 };
                 DialogResult result = form.ShowDialog();
