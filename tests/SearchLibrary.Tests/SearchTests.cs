@@ -40,7 +40,7 @@ namespace SearchLibrary.Tests
                 bool statusShown = false;
                 form.Shown += (sender, e) =>
                 {
-                    Control statusLabel = form.Controls.Find("label2", false)[0];
+                    Control statusLabel = form.Controls.Find("statusLabel", false)[0];
                     statusText = statusLabel.Text;
                     statusShown = form.ClientRectangle.Contains(statusLabel.Location);
                     form.Close();

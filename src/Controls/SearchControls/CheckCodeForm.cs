@@ -51,37 +51,37 @@ namespace ValreRen.Controls.SearchControls
             this.statusLabel = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
-            // label1
+            // tipLabel
             // 
             this.tipLabel.AutoSize = true;
             this.tipLabel.BackColor = System.Drawing.Color.White;
             this.tipLabel.ForeColor = System.Drawing.Color.Red;
             this.tipLabel.Location = new System.Drawing.Point(11, 16);
-            this.tipLabel.Name = "label1";
+            this.tipLabel.Name = "tipLabel";
             this.tipLabel.Size = new System.Drawing.Size(329, 12);
             this.tipLabel.TabIndex = 1;
             this.tipLabel.Text = "请在弹出页面完成验证；完成之后请手动关闭当前窗口。";
             // 
-            // webBrowser1
+            // webBrowser
             // 
             this.webBrowser.AllowNavigation = false;
             this.webBrowser.AllowWebBrowserDrop = false;
             this.webBrowser.IsWebBrowserContextMenuEnabled = false;
             this.webBrowser.Location = new System.Drawing.Point(6, -2);
             this.webBrowser.MinimumSize = new System.Drawing.Size(20, 20);
-            this.webBrowser.Name = "webBrowser1";
+            this.webBrowser.Name = "webBrowser";
             this.webBrowser.ScriptErrorsSuppressed = true;
             this.webBrowser.ScrollBarsEnabled = false;
             this.webBrowser.Size = new System.Drawing.Size(400, 300);
             this.webBrowser.TabIndex = 2;
             this.webBrowser.DocumentCompleted += new System.Windows.Forms.WebBrowserDocumentCompletedEventHandler(this.webBrowser_DocumentCompleted);
             // 
-            // label2
+            // statusLabel
             // 
             this.statusLabel.AutoSize = true;
             this.statusLabel.BackColor = System.Drawing.Color.White;
             this.statusLabel.Location = new System.Drawing.Point(11, 281);
-            this.statusLabel.Name = "label2";
+            this.statusLabel.Name = "statusLabel";
             this.statusLabel.Size = new System.Drawing.Size(0, 12);
             this.statusLabel.TabIndex = 13;
             // 
